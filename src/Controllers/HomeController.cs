@@ -22,7 +22,7 @@ namespace TelerikMvcGridEditingDropdown.Controllers
             var people = this.GetPeople();
             // First() throws if no stored person has the posted Id, so an unknown Id ends the
             // request with an error.
-            var personToUpdate = people.Cast<Person>().Where(p => p.Id == updatedPerson.Id).First();
+            var personToUpdate = people.Where(p => p.Id == updatedPerson.Id).First();
 
             personToUpdate.Name = updatedPerson.Name;
             personToUpdate.HairColor = updatedPerson.HairColor;
